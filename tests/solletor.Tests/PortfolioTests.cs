@@ -65,15 +65,12 @@ namespace solletor.Tests
             Assert.Equal(new[] { "All", "Brand", "Design", "Graphic" }, await page.Locator(".filtering span").AllInnerTextsAsync());
             var tiles = page.Locator(".gallery .items");
             Assert.Equal(8, await tiles.CountAsync());
+            var boxes = new List<LocatorBoundingBoxResult>();
             foreach (var tile in await tiles.AllAsync())
             {
                 Assert.Equal(new[] { "Logo & Branding", "Crearive Design" }, await tile.Locator(".overlay-info > p, .overlay-info > h6").AllInnerTextsAsync());
                 var view = tile.GetByRole(AriaRole.Link, new LocatorGetByRoleOptions { Name = "View" });
                 Assert.Equal(await tile.Locator("img").GetAttributeAsync("src"), await view.GetAttributeAsync("href"));
-            }
-            var boxes = new List<LocatorBoundingBoxResult>();
-            foreach (var tile in await tiles.AllAsync())
-            {
                 boxes.Add(await tile.BoundingBoxAsync());
             }
             Assert.All(boxes.Take(4), box => Assert.Equal(boxes[0].Y, box.Y));
