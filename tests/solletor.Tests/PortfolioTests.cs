@@ -98,11 +98,11 @@ namespace solletor.Tests
         public async Task FilterShowsMatchingTilesAndMarksTheButtonAloneActive()
         {
             var page = await site.OpenAsync(1200);
-            foreach (var (label, selector, count) in new[] { ("Brand", ".brand", 2), ("Design", ".web", 2), ("Graphic", ".graphic", 4), ("All", "*", 8) })
+            foreach (var (label, category, count) in new[] { ("Brand", ".brand", 2), ("Design", ".web", 2), ("Graphic", ".graphic", 4), ("All", "", 8) })
             {
                 await page.Locator(".filtering span", new PageLocatorOptions { HasTextString = label }).ClickAsync();
                 Assert.Equal(count, await page.Locator(".gallery .items:visible").CountAsync());
-                Assert.Equal(count, await page.Locator($".gallery .items{selector.TrimStart('*')}:visible").CountAsync());
+                Assert.Equal(count, await page.Locator($".gallery .items{category}:visible").CountAsync());
                 Assert.Equal(new[] { label }, await page.Locator(".filtering .active").AllInnerTextsAsync());
             }
 
